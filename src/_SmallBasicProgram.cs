@@ -14,7 +14,7 @@ internal sealed class _SmallBasicProgram
         // Primitive's + adds when both sides are numbers and joins text otherwise, so the literal
         // strings make this concatenate, giving "69 + 420 = 489"; number3 was summed numerically
         // first.
-        Microsoft.SmallBasic.Library.TextWindow.WriteLine((((number1 + ((Microsoft.SmallBasic.Library.Primitive)(" + "))) + number2) + ((Microsoft.SmallBasic.Library.Primitive)(" = "))) + number3);
+        Microsoft.SmallBasic.Library.TextWindow.WriteLine(number1 + " + " + number2 + " = " + number3);
         Microsoft.SmallBasic.Library.TextWindow.PauseIfVisible();
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
     }
